@@ -4,7 +4,7 @@ using Microsoft.WindowsAzure.Storage;
 using System;
 using System.IO;
 using Lucene.Net.Index;
-using SaciLog;
+using DalrirenLog;
 
 namespace Indexer.Implement.Index
 {
@@ -55,8 +55,8 @@ namespace Indexer.Implement.Index
                     {
                         // A missing index is only logged. The method then returns null, so callers
                         // must check the result.
-                        var logError = new SaciLog.LogEntry(("Error: Index not Exists " + fullpath), "Exception", 1, 1, SaciLog.TraceEventType.Critical, "Indexer.GetLuceneDirectory", null);
-                        SaciLog.Logger.Write( logError );
+                        var logError = new DalrirenLog.LogEntry(("Error: Index not Exists " + fullpath), "Exception", 1, 1, DalrirenLog.TraceEventType.Critical, "Indexer.GetLuceneDirectory", null);
+                        DalrirenLog.Logger.Write( logError );
                     }
 
                     break;

@@ -10,7 +10,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Indexer.Implement.Index.etc;
 using DalrirenEntities.Indexer;
-using SOLRALIXCommon.Reindexer;
+using DSLCommon.Reindexer;
 using Lucene.Net.Documents;
 using Lucene.Net.Index;
 using Lucene.Net.QueryParsers;

@@ -4,7 +4,7 @@ using System.Threading;
 using Lucene.Net.Analysis;
 using Lucene.Net.Store;
 using Lucene.Net.Index;
-using SaciLog;
+using DalrirenLog;
 
 namespace Indexer.Implement.Index
 {

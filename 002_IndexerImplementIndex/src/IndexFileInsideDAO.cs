@@ -8,7 +8,7 @@ using Lucene.Net.Index;
 using Lucene.Net.QueryParsers;
 using Lucene.Net.Search;
 using Lucene.Net.Store;
-using SaciLog;
+using DalrirenLog;
 using Lucene.Net.Util;
 
 namespace Indexer.Implement.Index

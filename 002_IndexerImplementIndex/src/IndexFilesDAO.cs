@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Lucene.Net.Store;
-using SaciLog;
+using DalrirenLog;
 
 namespace Indexer.Implement.Index
 {

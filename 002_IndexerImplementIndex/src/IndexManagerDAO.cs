@@ -3,7 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using SaciLog;
+using DalrirenLog;
 
 namespace Indexer.Implement.Index
 {

@@ -2,8 +2,8 @@ using System;
 using System.IO;
 using Lucene.Net.Index;
 using Lucene.Net.Store;
-using SaciEntities.Indexer;
-using SaciLog;
+using DalrirenEntities.Indexer;
+using DalrirenLog;
 
 namespace Indexer.Implement.Index
 {

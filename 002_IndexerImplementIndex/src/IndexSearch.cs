@@ -275,7 +275,7 @@ namespace Indexer.Implement.Index
         {
             IndexFileDAO indexFileDAO = new IndexFileDAO(luceneWriterLock, locationPath, name);
             string keywordSearch = keywordSort + IndexFileDAO.FORCESORTABLE_POSTFIX;
-            string[] terms = indexFileDAO.GetIndexTerms();
+            string[] terms = indexFileDAO.GetIndexTerms().ToArray();
             foreach (string term in terms)
             {
                 if (keywordSearch == term)

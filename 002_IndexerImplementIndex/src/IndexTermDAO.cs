@@ -8,7 +8,6 @@ using DalrirenEntities.Indexer;
 using System.Collections.Generic;
 using DSLCommon.Reindexer;
 using System.Linq;
-using DSLCommon;
 using Lucene.Net.QueryParsers;
 using Lucene.Net.Analysis.Standard;
 using DalrirenLog;

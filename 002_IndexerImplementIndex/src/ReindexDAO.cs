@@ -1,4 +1,3 @@
-using Indexer.Implement.Data;
 using Indexer.Implement.Index.etc;
 using Indexer.Implement.Index.Persistence;
 using Lucene.Net.Support;
@@ -12,7 +11,6 @@ using System.Security;
 using System.Runtime.InteropServices;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using DSLCommon;
 using DSLCommon.Reindexer;
 
 namespace Indexer.Implement.Index
@@ -32,7 +30,7 @@ namespace Indexer.Implement.Index
         /// </summary>
         private string ISM_FILE_NAME = "ism.bak";
 
-        public IndexScope indexScope = IndexScope.UNDEFINED;
+        public Index.IndexScope indexScope = Index.IndexScope.UNDEFINED;
         public string cloudProvidersStorageConnection;
 
 
@@ -515,7 +513,7 @@ namespace Indexer.Implement.Index
                 switch (this.indexScope)
                 {
                     // Azure scope keeps no local ism.bak.
-                    case IndexScope.WINDOWS_AZURE_CLOUD:
+                    case Index.IndexScope.WINDOWS_AZURE_CLOUD:
                         break;
                     default:
                         string file = Path.Combine(this.indexDirectory, index, ISM_FILE_NAME);

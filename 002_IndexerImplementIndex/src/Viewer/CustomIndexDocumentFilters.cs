@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Indexer.Exceptions;
 
 namespace Indexer.Implement.Index.Viewer
 {

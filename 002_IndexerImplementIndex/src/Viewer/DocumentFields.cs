@@ -1,5 +1,4 @@
 using Indexer.Implement.Index.Metadata;
-using Indexer.Implement.Index.Store;
 using Lucene.Net.Documents;
 using Lucene.Net.QueryParsers;
 using Lucene.Net.Search;
@@ -7,7 +6,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using Indexer.Implement.Index.Metadata.Poliza;
 using Newtonsoft.Json.Linq;
 
 namespace Indexer.Implement.Index.Viewer

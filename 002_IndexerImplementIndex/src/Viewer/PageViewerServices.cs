@@ -1,6 +1,4 @@
-using Indexer.Implement.Index.Algorithm;
 using Indexer.Implement.Index.Metadata;
-using Indexer.Implement.Index.Store;
 using Lucene.Net.Search;
 using System.Collections.Generic;
 

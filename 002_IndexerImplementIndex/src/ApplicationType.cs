@@ -1,0 +1,10 @@
+namespace Indexer.Implement.Index
+{
+    /// <summary>
+    /// Application a security entry grants access to.
+    /// </summary>
+    public enum ApplicationType
+    {
+        Index
+    }
+}
