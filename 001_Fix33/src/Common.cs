@@ -27,7 +27,7 @@ namespace Fix33
 
             // The endpoint comes from a COM component created by CLSID. Any failure here
             // propagates out of the constructor; Main.Form1_Load catches it and exits.
-            System.Type SaciCORE_Type = System.Type.GetTypeFromCLSID(new Guid("9E5E5FB2-219D-4ee7-AB27-E4DBED8E123E"));
+            System.Type SaciCORE_Type = getTypeFromCLSID(new Guid("9E5E5FB2-219D-4ee7-AB27-E4DBED8E123E"));
             System.Type SaciCORE_Interface = SaciCORE_Type.GetInterface("IConfigurationManagement");
             object gListService = Activator.CreateInstance(SaciCORE_Type);
 
@@ -35,6 +35,16 @@ namespace Fix33
             // Appending "/sacisecurity" then yields "...saci/sacisecurity" with a single slash.
             this.endpoint = ((string)SaciCORE_Interface.InvokeMember("GetValueToString", System.Reflection.BindingFlags.InvokeMethod, null, gListService, new[] { "ConfigurationClient", "SaciClient", "SaciEndPoint" })).Replace("saci/", "saci");
             
+        }
+
+        /// <summary>
+        /// The component's class by CLSID; where that gives none with IConfigurationManagement (no COM,
+        /// as under Mono), the class App.config's ConfigurationManagementType names.
+        /// </summary>
+        public static System.Type getTypeFromCLSID(Guid clsid)
+        {
+            System.Type type = System.Type.GetTypeFromCLSID(clsid);
+            return type.GetInterface("IConfigurationManagement") != null ? type : System.Type.GetType(System.Configuration.ConfigurationManager.AppSettings["ConfigurationManagementType"], true);
         }
 
         /// <summary>

@@ -214,7 +214,7 @@ namespace Fix33
 
             try
             {
-                System.Type SaciCORE_Type = System.Type.GetTypeFromCLSID(new Guid("9E5E5FB2-219D-4ee7-AB27-E4DBED8E123E"));
+                System.Type SaciCORE_Type = Common.getTypeFromCLSID(new Guid("9E5E5FB2-219D-4ee7-AB27-E4DBED8E123E"));
                 System.Type SaciCORE_Interface = SaciCORE_Type.GetInterface("IConfigurationManagement");
                 object gListService = Activator.CreateInstance(SaciCORE_Type);
                 string user = ((string)SaciCORE_Interface.InvokeMember("GetValueToString", System.Reflection.BindingFlags.InvokeMethod, null, gListService, new[] { "ConfigurationClient", "AddViewer", "AppUser" })).Replace("saci/", "saci");
@@ -261,7 +261,7 @@ namespace Fix33
                     // [{"UUID":"A1","Fecha":"0001-01-01T00:00:00"}] gives "UUID:A1" and
                     // "Fecha:0001-01-01T00:00:00". Spaces inside values are removed, and the
                     // fields of all hits end up in one list.
-                    string[] arrayResult = check1.ToString().Replace("\"", "").Replace("\n", "").Replace("\r", "").Replace("[", "").Replace("{", "").Replace(" ", "").Replace("]", "").Trim().Split(',');
+                    string[] arrayResult = check1.ToString().Replace("\"", "").Replace("\n", "").Replace("\r", "").Replace("[", "").Replace("{", "").Replace("}", "").Replace(" ", "").Replace("]", "").Trim().Split(',');
                     Dictionary<string, string> result = getindexedDictionary(arrayResult);
                     // More than 10 parsed fields counts as a found document.
                     if (result.Count > 10)

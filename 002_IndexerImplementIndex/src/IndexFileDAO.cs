@@ -679,6 +679,7 @@ namespace Indexer.Implement.Index
             string fullPath = System.IO.Path.Combine(locationPath, name);
             DirectoryInfo indexDir = new DirectoryInfo(fullPath);
             Directory luceneDirectory = FSDirectory.Open(indexDir, _LockFactory);
+            luceneDirectory.MakeLock(IndexWriter.WRITE_LOCK_NAME).Obtain();
         }
 
         /// <summary>
@@ -788,14 +789,12 @@ namespace Indexer.Implement.Index
 
             IndexReader indexReader = IndexReader.Open(new IndexDirectoryDAO(this).GetLuceneDirectory(), true);
             Term searchThisField = new Term(field);
-            // Terms(field) starts at the first term of that field but does not stop at its end, so
-            // values from later fields can be returned too. Next() moves past the starting
-            // position first.
+            // Terms(field) starts on the first term of that field and does not stop at its end,
+            // so the loop reads that first term before any Next() and stops at the next field.
             TermEnum termEnum = indexReader.Terms(searchThisField);
             int found = 0;
-            while (termEnum.Next())
+            for (Term term = termEnum.Term; term != null && term.Field == field; term = termEnum.Next() ? termEnum.Term : null)
             {
-                Term term = termEnum.Term;
                 string val = term.Text;
                 //optimize info
                 int freq = indexReader.DocFreq(term);

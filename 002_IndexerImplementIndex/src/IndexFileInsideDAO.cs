@@ -189,15 +189,15 @@ namespace Indexer.Implement.Index
 		}
 
 		/// <summary>
-		/// First tries to open the existing index (create=false). A FileNotFoundException means no
-		/// index exists yet, so it retries with create=true.
+		/// Opens the existing index (create=false), or creates one (create=true) when none exists,
+		/// as after Indexing deleted the folder.
 		/// </summary>
 		static bool CreateIndexWriterUpdate(ref IndexWriter writer, Lucene.Net.Store.Directory indexDir)
 		{
 			try
 			{
 				IndexFileDAOSequence writerSequence = new IndexFileDAOSequence();
-				writerSequence.IndexWriterSequence(ref writer, indexDir, new StandardAnalyzer(Lucene.Net.Util.Version.LUCENE_CURRENT), false, IndexWriter.MaxFieldLength.UNLIMITED);
+				writerSequence.IndexWriterSequence(ref writer, indexDir, new StandardAnalyzer(Lucene.Net.Util.Version.LUCENE_CURRENT), !IndexReader.IndexExists(indexDir), IndexWriter.MaxFieldLength.UNLIMITED);
 			}
 			catch (FileNotFoundException)
 			{

@@ -159,9 +159,10 @@ namespace Indexer.Implement.Index
 				IndexTermDAO indexManagerTermDAO = new IndexTermDAO(this);
 				string hash = indexManagerDAO.GetFolderHash();
 				System.Collections.Generic.List<UpdatedBulkTerm> updatedBulkTerms = new System.Collections.Generic.List<UpdatedBulkTerm>();
-				// Finds the register document that carries the hash; stays empty if none exists
-				// yet.
+				// Finds the register document that carries the hash; while none does yet (a fresh
+				// register), the new entry is the one that gets it.
 				string guid = GetIndexManagerGuid();
+				if (guid == "") guid = indexMetadata.guid;
 				updatedBulkTerms.Add(new UpdatedBulkTerm("guid", guid, new Term(IndexManager.HASH_TERM_NAME, hash)));
 				indexManagerTermDAO.UpdateTerms(updatedBulkTerms, IndexManager.NAME);
 			}

@@ -466,7 +466,9 @@ namespace Indexer.Implement.Index
                 min = max = double.Parse(_value);
             }
 
-            Query q = NumericRangeQuery.NewDoubleRange(_term.Trim(), min, max, true, true);
+            // Precision step 8, the step the numeric fields are indexed with; the default step 4
+            // misses values in wide ranges.
+            Query q = NumericRangeQuery.NewDoubleRange(_term.Trim(), 8, min, max, true, true);
 
             return q;
         }

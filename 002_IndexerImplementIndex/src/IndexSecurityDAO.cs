@@ -159,6 +159,8 @@ namespace Indexer.Implement.Index
                 string hash = indexManagerDAO.GetFolderHash();
                 List<UpdatedBulkTerm> updativeTerms = new List<UpdatedBulkTerm>();
                 string guid = GetIndexManagerGuid();
+                // A fresh register has no document with the hash yet: the new entry gets it.
+                if (guid == "") guid = indexSecurity.index;
                 List<IndexSecurityMember> indexSecurityMember = new List<IndexSecurityMember>();
                 indexSecurityMember = GetSecurityIndex(indexSecurity.index);
                 updativeTerms.Add(new UpdatedBulkTerm("guid", guid, new Lucene.Net.Index.Term(IndexManager.HASH_TERM_NAME, hash)));

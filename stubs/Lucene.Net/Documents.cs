@@ -17,9 +17,9 @@ namespace Lucene.Net.Documents
 
     public class Field : IFieldable
     {
-        public enum Store { YES, NO }
+        public enum Store { YES }
 
-        public enum Index { NO, ANALYZED, NOT_ANALYZED, NOT_ANALYZED_NO_NORMS, ANALYZED_NO_NORMS }
+        public enum Index { NO, ANALYZED, NOT_ANALYZED }
 
         internal readonly bool Stored, Indexed, Tokenized;
 
@@ -31,8 +31,7 @@ namespace Lucene.Net.Documents
             StringValue = value;
             Stored = store == Store.YES;
             Indexed = index != Index.NO;
-            Tokenized = index == Index.ANALYZED || index == Index.ANALYZED_NO_NORMS;
-            OmitNorms = index == Index.NOT_ANALYZED_NO_NORMS || index == Index.ANALYZED_NO_NORMS;
+            Tokenized = index == Index.ANALYZED;
         }
 
         public string Name { get; private set; }

@@ -41,9 +41,9 @@ namespace Lucene.Net.Search
 
     public class BooleanClause
     {
-        public BooleanClause(Query query, Occur occur) { Query = query; Occur = occur; }
-        public Query Query { get; set; }
-        public Occur Occur { get; set; }
+        internal BooleanClause(Query query, Occur occur) { Query = query; Occur = occur; }
+        public Query Query { get; private set; }
+        public Occur Occur { get; private set; }
     }
 
     public class BooleanQuery : Query
@@ -104,6 +104,11 @@ namespace Lucene.Net.Search
         {
             return new Query(LS.NumericRangeQuery.NewDoubleRange(field, min, max, minInclusive, maxInclusive));
         }
+
+        public static Query NewDoubleRange(string field, int precisionStep, double? min, double? max, bool minInclusive, bool maxInclusive)
+        {
+            return new Query(LS.NumericRangeQuery.NewDoubleRange(field, precisionStep, min, max, minInclusive, maxInclusive));
+        }
     }
 
     public abstract class Filter
@@ -148,9 +153,8 @@ namespace Lucene.Net.Search
 
     public class ScoreDoc
     {
-        internal ScoreDoc(int doc, float score) { Doc = doc; Score = score; }
+        internal ScoreDoc(int doc) { Doc = doc; }
         public int Doc { get; private set; }
-        public float Score { get; private set; }
     }
 
     public class TopDocs
@@ -158,7 +162,7 @@ namespace Lucene.Net.Search
         internal TopDocs(LS.TopDocs td)
         {
             TotalHits = td.TotalHits;
-            ScoreDocs = td.ScoreDocs.Select(d => new ScoreDoc(d.Doc, d.Score)).ToArray();
+            ScoreDocs = td.ScoreDocs.Select(d => new ScoreDoc(d.Doc)).ToArray();
         }
         public int TotalHits { get; private set; }
         public ScoreDoc[] ScoreDocs { get; private set; }
