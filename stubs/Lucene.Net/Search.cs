@@ -94,7 +94,40 @@ namespace Lucene.Net.Search
 
     public class WildcardQuery : Query
     {
-        public WildcardQuery(Term term) : base(new LS.WildcardQuery(term.ToL48())) { }
+        public WildcardQuery(Term term) : base(new TermByTermWildcard(term.ToL48())) { }
+
+        /// <summary>As 3.0.3: each term of the field is tested against the pattern. 4.8's automaton
+        /// for a long run of '?' before a '*' (IndexFileInsideDAO's RFC search) takes minutes or
+        /// never completes.</summary>
+        sealed class TermByTermWildcard : LS.MultiTermQuery
+        {
+            readonly LI.Term term;
+            readonly System.Text.RegularExpressions.Regex pattern;
+
+            internal TermByTermWildcard(LI.Term term) : base(term.Field)
+            {
+                this.term = term;
+                pattern = new System.Text.RegularExpressions.Regex("^" + System.Text.RegularExpressions.Regex.Escape(term.Text)
+                    .Replace(@"\*", ".*").Replace(@"\?", ".") + "$", System.Text.RegularExpressions.RegexOptions.Singleline);
+            }
+
+            protected override LI.TermsEnum GetTermsEnum(LI.Terms terms, L48::Lucene.Net.Util.AttributeSource atts)
+            {
+                return new Matching(terms.GetEnumerator(), pattern);
+            }
+
+            public override string ToString(string field) { return (field == term.Field ? "" : term.Field + ":") + term.Text; }
+
+            sealed class Matching : LI.FilteredTermsEnum
+            {
+                readonly System.Text.RegularExpressions.Regex pattern;
+                internal Matching(LI.TermsEnum terms, System.Text.RegularExpressions.Regex pattern) : base(terms, false) { this.pattern = pattern; }
+                protected override AcceptStatus Accept(L48::Lucene.Net.Util.BytesRef t)
+                {
+                    return pattern.IsMatch(t.Utf8ToString()) ? AcceptStatus.YES : AcceptStatus.NO;
+                }
+            }
+        }
     }
 
     public static class NumericRangeQuery
