@@ -14,6 +14,9 @@ namespace Fix33
             // Both calls must run before the first form is created.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // No UI SynchronizationContext: Mono's WCF client may post the end of a call to it while
+            // the call blocks the UI thread, and then the call never returns.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.Run(new Main());
         }
     }
