@@ -215,6 +215,28 @@ namespace Fix33.Tests
             }
         }
 
+        [Fact]
+        public void Cancelar_closes_the_program()
+        {
+            bool closed = false;
+            // On a thread of its own, so that the quit that Application.Exit posts ends no later test's message loop.
+            System.Threading.Thread ui = new System.Threading.Thread(() =>
+            {
+                using (SaciServer.Program.Start(Settings()))
+                using (Main form = new Main())
+                {
+                    form.Show();
+                    Field<Button>(form, "btn_Cancelar").PerformClick();
+                    closed = form.IsDisposed;
+                }
+            });
+            ui.SetApartmentState(System.Threading.ApartmentState.STA);
+            ui.Start();
+            ui.Join();
+
+            Assert.True(closed);
+        }
+
         public void Dispose()
         {
             Environment.SetEnvironmentVariable("SACI_SETTINGS", null);
