@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using Xunit;
+using static Fix33.Tests.MainFormTests;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -26,11 +27,6 @@ namespace Fix33.Tests
 
         string Storage { get { return Path.Combine(root, "storage"); } }
         string Good { get { return Path.Combine(root, "good"); } }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
 
         static string Comprobante(string uuid, string fecha, bool complete)
         {
@@ -158,7 +154,7 @@ namespace Fix33.Tests
                 using (Main form = Open("Empresa Uno"))
                 {
                     Field<TextBox>(form, "tb_XMLDescargados").Text = Good;
-                    form.GetType().GetMethod("detect33", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                    Call(form, "detect33");
                     Field<Button>(form, "btn_Process").PerformClick();
                     string[] lines = Field<RichTextBox>(form, "rtb_Feedback").Text.Split('\n');
 
@@ -170,7 +166,7 @@ namespace Fix33.Tests
                         copy.Load(stored[uuid]);
                         XmlElement comprobante = (XmlElement)copy.SelectSingleNode("/Metadata/Document/Document/*[local-name()='Comprobante']");
                         Assert.Equal("2018-03-0" + uuid[0] + "T10:00:00", comprobante.GetAttribute("Fecha"));
-                        Assert.Equal(form.GetType().GetMethod("getHashFromString", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + comprobante.OuterXml }), copy.DocumentElement.GetAttribute("Hash"));
+                        Assert.Equal(Call(form, "getHashFromString", "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + comprobante.OuterXml), copy.DocumentElement.GetAttribute("Hash"));
                     }
                     Assert.Equal(before[Complete], File.ReadAllText(stored[Complete]));
                     Assert.Equal(before[NoHash], File.ReadAllText(stored[NoHash]));
@@ -193,7 +189,7 @@ namespace Fix33.Tests
             {
                 Environment.SetEnvironmentVariable("SACI_SETTINGS", Settings("equivocada"));
                 Field<TextBox>(form, "tb_XMLDescargados").Text = Good;
-                form.GetType().GetMethod("detect33", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Call(form, "detect33");
                 Field<Button>(form, "btn_Process").PerformClick();
 
                 Assert.EndsWith("Error: Usuario o contraseña incorrectos", Field<RichTextBox>(form, "rtb_Feedback").Text);
