@@ -89,7 +89,9 @@ namespace Fix33
             LoginSession.user.password = pass;
 
             //login request
-            return securerySClient.Login(LoginSession);
+            Fix33.sacisecurity.Session session = securerySClient.Login(LoginSession);
+            securerySClient.Close();
+            return session;
 
         }
 
@@ -121,6 +123,7 @@ namespace Fix33
             session.ControlTagSaci.Rfc = items["rfc"];
 
             clientSes.SetValueObSession(ses, "ObSession", session);
+            clientSes.Close();
         }
         /// <summary>
         /// Only attributes that already exist on the first node matching path are changed; none are

@@ -274,6 +274,7 @@ namespace Fix33
                         }
                     }
                 }
+                dsl.Close();
 
                 foreach (KeyValuePair<string, string> doc in docs)
                 {

@@ -357,11 +357,11 @@ namespace Indexer.Implement.Index
                         if (ff.type == Viewer.Type.FLOAT)
                         {
                             // FLOAT filter values are indexed as numeric double fields with
-                            // precision step 8, so range queries work on them. double.Parse uses
-                            // the current culture, and a value it cannot parse throws, so the
-                            // whole document is not added.
+                            // precision step 8, so range queries work on them. The value is read
+                            // with the invariant culture it was written in; a value it cannot
+                            // parse throws, so the whole document is not added.
                             NumericField f = new NumericField(ff.name, 8, Field.Store.YES, true);
-                            f.SetDoubleValue(double.Parse(ff.value));
+                            f.SetDoubleValue(double.Parse(ff.value, System.Globalization.CultureInfo.InvariantCulture));
                             doc.Add(f);
                         }
                         else
@@ -580,12 +580,12 @@ namespace Indexer.Implement.Index
 
 
                 // Only local indexes have a physical copy to remove; for the cloud scope the file
-                // is left in place and the method returns false even when the index entry was
-                // removed.
+                // is left in place and the removed index entry counts as success.
                 if ((deleleFile) & removed)
                     switch (indexScope)
                     {
                         case IndexScope.WINDOWS_AZURE_CLOUD:
+                            sucsesfull = true;
                             break;
                         default:
                             string path = System.IO.Path.Combine(locationPath, oldFile);
@@ -817,6 +817,7 @@ namespace Indexer.Implement.Index
 
             try
             {
+                using (luceneWriterLock.AcquireLock(this.name))
                 using (IndexWriter writer = this.CreateIndexWrite((Directory)indexDir))
                 {
                     writer.Optimize();

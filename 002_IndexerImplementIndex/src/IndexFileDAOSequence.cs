@@ -12,7 +12,8 @@ namespace Indexer.Implement.Index
 	{
 		/// <summary>
 		/// Retries opening a writer on the directory, deleting any leftover write.lock first, up to
-		/// 1000 attempts 500 ms apart (about 500 s). Throws once every attempt has failed.
+		/// 1000 attempts 500 ms apart (about 500 s). Throws once every attempt has failed; a missing
+		/// index (FileNotFoundException) is thrown at once, for the caller to create one.
 		/// </summary>
 		public void IndexWriterSequence(ref IndexWriter aIndexWriter, Lucene.Net.Store.Directory directory, Analyzer analyser, bool boolean, IndexWriter.MaxFieldLength maxleng)
 		{
@@ -44,6 +45,10 @@ namespace Indexer.Implement.Index
 						intAttempts++;
 						Thread.Sleep(intWait);
 					}
+				}
+				catch (FileNotFoundException)
+				{
+					throw;
 				}
 				catch (Exception)
 				{

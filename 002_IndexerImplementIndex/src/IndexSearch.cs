@@ -30,8 +30,7 @@ namespace Indexer.Implement.Index
         private static readonly SimpleFSLockFactory _LockFactory = new SimpleFSLockFactory();
         /// <summary>
         /// Keyed by the directory's full path, compared case-insensitively, so two spellings of the
-        /// same folder share one searcher. Every access except the daily reset and
-        /// RemoveSearcherFromList happens under thisLock.
+        /// same folder share one searcher. Every access happens under thisLock.
         /// </summary>
         private static Dictionary<string, IndexSearcher> _ListSearchers = new Dictionary<string, IndexSearcher>(StringComparer.InvariantCultureIgnoreCase);
         /// <summary>
@@ -97,16 +96,19 @@ namespace Indexer.Implement.Index
             QueryViewerRows viewerRows = new QueryViewerRows();
             IndexSearcher lSearcher;
 
-            // Once per calendar day, every cached searcher is disposed. This runs outside
-            // thisLock.
-            if (DateTime.Now.Day != _Day)
+            // Once per calendar day, every cached searcher is disposed, under thisLock so that no
+            // search is reading from one.
+            lock (thisLock)
             {
-                foreach (var item in _ListSearchers)
+                if (DateTime.Now.Day != _Day)
                 {
-                    item.Value.Dispose();
+                    foreach (var item in _ListSearchers)
+                    {
+                        item.Value.Dispose();
+                    }
+                    _ListSearchers.Clear();
+                    _Day = DateTime.Now.Day;
                 }
-                _ListSearchers.Clear();
-                _Day = DateTime.Now.Day;
             }
 
             IndexFileDAO indexFileDAO = new IndexFileDAO();
@@ -154,8 +156,7 @@ namespace Indexer.Implement.Index
                     Sort sort = new Sort(sortField);
 
                     // Both the sorted and unsorted paths collect at most 100000 hits, while
-                    // TotalHits can be larger. A page past that limit would index beyond the end
-                    // of hits.
+                    // TotalHits can be larger; a page reads no further than the collected hits.
                     var topFieldDoc = lSearcher.Search(booleanQuery, null, 100000, sort);
                     hits = topFieldDoc.ScoreDocs;
                     totalHits = topFieldDoc.TotalHits;
@@ -193,12 +194,12 @@ namespace Indexer.Implement.Index
 
                         viewerRows.totalHits = totalHits;
 
-                        // Positions at or past totalHits are skipped, so a page running past the
-                        // end returns fewer rows. Example: totalHits 30 with range 25..50 gives 5
-                        // rows.
-                        for (int i = paging.beginRange; i < paging.endRange; i++)
+                        // Positions before 0 or at or past the collected hits are skipped, so a
+                        // page running past the end returns fewer rows. Example: totalHits 30 with
+                        // range 25..50 gives 5 rows.
+                        for (int i = Math.Max(0, paging.beginRange); i < paging.endRange; i++)
                         {
-                            if (i < totalHits)
+                            if (i < hits.Length)
                             {
                                 var doc = lSearcher.Doc(hits[i].Doc);
                                 var reader = lSearcher.IndexReader;
@@ -315,8 +316,8 @@ namespace Indexer.Implement.Index
                     else
                         ParceByQuery(parser, ref tempTerms, occurManager, keywords, _matchValue);
 
-                    // Each non-OR token resets the mode to MUST and advances the counter. The
-                    // counter is used as an index into tempTerms when an OR is applied.
+                    // Each non-OR token resets the mode to MUST and advances the counter. An OR
+                    // is applied to the last clause in tempTerms.
                     occurManager = Occur.MUST;
                     keywords++;
                 }
@@ -337,10 +338,10 @@ namespace Indexer.Implement.Index
             Regex rule = new System.Text.RegularExpressions.Regex("[,:;]");
             _matchValue = Regex.Replace(rule.Replace(_matchValue, " "), @"\s+", " ");
 
-            // Turns the previous clause into SHOULD so the OR applies to both sides. This relies
-            // on clause number keywords - 1 lining up with token number keywords - 1.
-            if (ocur == Occur.SHOULD && keywords > 0)
-                tempTerms[keywords - 1].occur = ocur;
+            // Turns the previous clause, the last one added, into SHOULD so the OR applies to
+            // both sides.
+            if (ocur == Occur.SHOULD && tempTerms.Count > 0)
+                tempTerms[tempTerms.Count - 1].occur = ocur;
 
             SearchNOT(ref _matchValue, ref ocur);
             tempTerms.Add(new TempTerm(parser.Parse(_matchValue), ocur));
@@ -382,8 +383,8 @@ namespace Indexer.Implement.Index
         {
             Occur ocur = defaultOcurr;
 
-            if (ocur == Occur.SHOULD && keywords > 0)
-                tempTerms[keywords - 1].occur = ocur;
+            if (ocur == Occur.SHOULD && tempTerms.Count > 0)
+                tempTerms[tempTerms.Count - 1].occur = ocur;
 
             string[] keywordParts = keyword.Split(':');
             string term = keywordParts[0];
@@ -476,7 +477,7 @@ namespace Indexer.Implement.Index
         /// <summary>
         /// A value containing ']' is cut just after the first ']' and kept whole as a range, with
         /// the rest stored in nextTerm. Otherwise the value is split on space, comma, dot, colon
-        /// and semicolon, which can yield empty parts.
+        /// and semicolon, and empty parts are dropped.
         /// </summary>
         private static List<string> GetParams(ref string value, ref string nextTerm)
         {
@@ -492,7 +493,7 @@ namespace Indexer.Implement.Index
             else
             {
                 char[] seps = new char[] { ' ', ',', '.', ':', ';' };
-                temp = value.Split(seps);
+                temp = value.Split(seps, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string newValue in temp)
                     ps.Add(newValue);
             }
@@ -527,15 +528,17 @@ namespace Indexer.Implement.Index
         }
 
         /// <summary>
-        /// Drops and disposes a cached searcher. The key must be the directory's full path, and the
-        /// dictionary is not locked here.
+        /// Drops and disposes a cached searcher. The key must be the directory's full path.
         /// </summary>
         public static void RemoveSearcherFromList(string aIndexLocationPath)
         {
-            if (_ListSearchers.ContainsKey(aIndexLocationPath))
+            lock (thisLock)
             {
-                _ListSearchers[aIndexLocationPath].Dispose();
-                _ListSearchers.Remove(aIndexLocationPath);
+                if (_ListSearchers.ContainsKey(aIndexLocationPath))
+                {
+                    _ListSearchers[aIndexLocationPath].Dispose();
+                    _ListSearchers.Remove(aIndexLocationPath);
+                }
             }
         }
     }
@@ -635,7 +638,7 @@ namespace Indexer.Implement.Index
         private static bool HasEspecialCharacter(string tempValue, int specialCharacterBegin, int specialCharacterEnding)
         {
             char divide = 'ñ';
-            bool result = !(!tempValue.ToUpper().Contains(divide) && (specialCharacterBegin > (int)'n' || specialCharacterEnding > (int)'z' || specialCharacterEnding < (int)'o') && (specialCharacterEnding <= (int)'n' || specialCharacterEnding >= (int)'o') && specialCharacterBegin != divide) || specialCharacterEnding == divide;
+            bool result = !(!tempValue.ToLower().Contains(divide) && (specialCharacterBegin > (int)'n' || specialCharacterEnding > (int)'z' || specialCharacterEnding < (int)'o') && (specialCharacterEnding <= (int)'n' || specialCharacterEnding >= (int)'o') && specialCharacterBegin != divide) || specialCharacterEnding == divide;
 
             return result;
         }

@@ -133,7 +133,8 @@ namespace Indexer.Implement.Index
 
             IndexTermDAO indexTermDAO = new IndexTermDAO(this);
             // When the register already lists the index, its securityMembers term is rewritten.
-            // Otherwise a guid row is added and the register's folder hash is refreshed.
+            // Otherwise a guid row is added with its securityMembers term, and the register's
+            // folder hash is refreshed.
             if (HasIndex(indexSecurity))
             {
                 List<IndexSecurityMember> indexSecurityMember = new List<IndexSecurityMember>();
@@ -164,6 +165,7 @@ namespace Indexer.Implement.Index
                 List<IndexSecurityMember> indexSecurityMember = new List<IndexSecurityMember>();
                 indexSecurityMember = GetSecurityIndex(indexSecurity.index);
                 updativeTerms.Add(new UpdatedBulkTerm("guid", guid, new Lucene.Net.Index.Term(IndexManager.HASH_TERM_NAME, hash)));
+                updativeTerms.Add(new UpdatedBulkTerm("guid", indexSecurity.index, new Lucene.Net.Index.Term("securityMembers", JsonConvert.SerializeObject(indexSecurityMember))));
                 indexTermDAO_IM.UpdateTerms(updativeTerms, "IndexManagement");
             }
         }

@@ -96,7 +96,7 @@ namespace Indexer.Implement.Index
             }
             catch (Exception ex)
             {
-
+                Logger.Write(new LogEntry("GetMetadataIndex:" + ex.Message, "Exception", 1, 1, DalrirenLog.TraceEventType.Error, "IndexTermDAO", null));
             }
             return metadata;
         }
@@ -211,13 +211,16 @@ namespace Indexer.Implement.Index
 
                         IndexSearchDAO.CreateQuery(ref value, searchParser, ref booleanQuery);
 
-                        IndexSearcher searcher = new IndexSearcher(luceneDirectory, true);
-                        // Only the first hit is taken; no match makes ScoreDocs[0] throw, which is
-                        // logged and swallowed below.
-                        TopDocs topDocs = searcher.Search(booleanQuery, 1);
+                        Lucene.Net.Documents.Document document;
+                        using (IndexSearcher searcher = new IndexSearcher(luceneDirectory, true))
+                        {
+                            // Only the first hit is taken; no match makes ScoreDocs[0] throw, which
+                            // is logged and swallowed below.
+                            TopDocs topDocs = searcher.Search(booleanQuery, 1);
 
-                        int docId = topDocs.ScoreDocs[0].Doc;
-                        Lucene.Net.Documents.Document document = searcher.Doc(docId);
+                            int docId = topDocs.ScoreDocs[0].Doc;
+                            document = searcher.Doc(docId);
+                        }
                         
                         document.RemoveFields(bulkTerm.term.Field);
                         document.Add(new Field(bulkTerm.term.Field, bulkTerm.term.Text, Lucene.Net.Documents.Field.Store.YES, Field.Index.ANALYZED)
@@ -225,6 +228,15 @@ namespace Indexer.Implement.Index
                             OmitTermFreqAndPositions = IndexFileDAO.OMIT_TERM_FREQ_AND_POSITIONS,
                             OmitNorms = true
                         });
+                        // A loaded document holds its numeric fields as stored text: they are added
+                        // again as numeric fields, as the batch overload does.
+                        foreach (IFieldable field in document.GetFields().Where(f => new[] { "folio", "total", "Nom SubTotal", "Nom Descuento", "Nom Retencion", "Nom Periodo", "Nom Ejercicio", "Nom NetoRecibo" }.Contains(f.Name)).ToList())
+                        {
+                            document.RemoveFields(field.Name);
+                            var numField = new NumericField(field.Name, 8, Field.Store.YES, true);
+                            numField.SetDoubleValue(System.Double.Parse(field.StringValue));
+                            document.Add(numField);
+                        }
 
                         var _term = new Lucene.Net.Index.Term(bulkTerm.guid, bulkTerm.keyword); // Buscamos por Guid
                         
@@ -283,9 +295,6 @@ namespace Indexer.Implement.Index
 
         public void DeleteTerms(string term, string keyword)
         {
-            IndexWriter writer = null;
-            IndexWriterDAO.GetWriter(this, ref writer);
-
             var str = keyword.Split(':');
 
             // A keyword of form "field:value" (quotes allowed) overrides the term argument; for
@@ -302,6 +311,9 @@ namespace Indexer.Implement.Index
                 QueryParser parser = IndexSearchDAO.BuildQueryParser(term);
                 Query query = parser.Parse(keyword);
 
+                // The writer opens once the keyword has parsed, so a rejected keyword leaves none.
+                IndexWriter writer = null;
+                IndexWriterDAO.GetWriter(this, ref writer);
                 writer.DeleteDocuments(query);
 
                 if (!hasTransactionalWriter())
@@ -365,14 +377,17 @@ namespace Indexer.Implement.Index
 
                             IndexSearchDAO.CreateQuery(ref value, searchParser, ref booleanQuery);
                             #endregion
-                            // A read-only searcher opened on the directory sees only committed
-                            // data, so updates made earlier in this loop are not yet visible to
-                            // it.
-                            IndexSearcher searcher = new IndexSearcher(luceneDirectory, true);
-                            TopDocs topDocs = searcher.Search(booleanQuery, 1);
+                            // The searcher reads through the writer, so the updates made earlier
+                            // in this loop are visible to it; it closes once the document is read.
+                            Lucene.Net.Documents.Document document;
+                            using (IndexReader reader = writer.GetReader())
+                            using (IndexSearcher searcher = new IndexSearcher(reader))
+                            {
+                                TopDocs topDocs = searcher.Search(booleanQuery, 1);
 
-                            int docId = topDocs.ScoreDocs[0].Doc;
-                            Lucene.Net.Documents.Document document = searcher.Doc(docId);
+                                int docId = topDocs.ScoreDocs[0].Doc;
+                                document = searcher.Doc(docId);
+                            }
 
 
                             #region Agregar Código modificado
@@ -480,10 +495,9 @@ namespace Indexer.Implement.Index
                     DalrirenLog.TraceEventType.Error,
                     "IndexTermDAO",
                     null));
-                // If the failure happened before the writer was created, writer is null here and
-                // this line throws out of the catch block.
-                writer.Rollback();
-                writer.Dispose();
+                // A failure before the writer was created leaves writer null: nothing to roll back.
+                writer?.Rollback();
+                writer?.Dispose();
                 if (!string.IsNullOrEmpty(processGuid))
                 {
                     string error = ex.Message;

@@ -73,14 +73,13 @@ namespace Indexer.Implement.Index
             Logger.Write("Merge.CopyIndexFiles: " + sourceFiles.Count);
 
             List<string> destinationFiles = new List<string>();
+            string sourceFolder = new DirectoryInfo(System.IO.Path.Combine(indexDirectory, indexSource)).FullName;
 
             foreach (var sourceFile in sourceFiles)
             {
-                // indexSource is treated as a regular expression, and every match in the path is
-                // replaced, not only the folder name; names with regex characters like "." or "+"
-                // can match other text.
-                Regex r = new Regex(indexSource);
-                string destinationFile = r.Replace(sourceFile, indexDestination);
+                // Only the source index folder at the start of the path is replaced by the
+                // destination's; the base folder and the file names stay as they are.
+                string destinationFile = new DirectoryInfo(System.IO.Path.Combine(indexDirectory, indexDestination)).FullName + sourceFile.Substring(sourceFolder.Length);
                 // A destination file of the same name is handled by SimpleFileCopy; the path list
                 // is built whatever it does.
                 Utils.SimpleFileCopy(sourceFile, destinationFile);

@@ -291,7 +291,8 @@ namespace Indexer.Implement.Index
         }
 
         /// <summary>
-        /// Overwrites each backed-up file in the index folder, then removes tempIndex.
+        /// Removes the index files written since the backup, puts each backed-up file back in the
+        /// index folder, then removes tempIndex.
         /// </summary>
         private void RestoreIndexFilesTemp(string sourceDir)
         {
@@ -299,6 +300,7 @@ namespace Indexer.Implement.Index
             {
 
                 string tempFolder = Path.Combine(sourceDir, "tempIndex");
+                DeleteIndexFiles(sourceDir);
 
                 string[] files = Directory.GetFiles(tempFolder, "*.*");
                 string fileTemp = "";
@@ -517,21 +519,21 @@ namespace Indexer.Implement.Index
                         break;
                     default:
                         string file = Path.Combine(this.indexDirectory, index, ISM_FILE_NAME);
-                        // CreateText replaces any existing ism.bak before the reads below run.
+
+                        Ism ism = new Ism();
+
+                        IndexMetadataDAO indexMetadaDAO = new IndexMetadataDAO(this.luceneWriterLock, this.indexDirectory);
+                        ism.indexMetadata = indexMetadaDAO.GetMetadataIndex(index);
+
+                        IndexTagDAO indexTagDAO = new IndexTagDAO(this.luceneWriterLock, this.indexDirectory);
+                        ism.indexTag = indexTagDAO.GetTagsIndex(index);
+
+                        IndexSecurityDAO indexSecurityDAO = new IndexSecurityDAO(this.luceneWriterLock, this.indexDirectory);
+                        ism.securityIndexes = indexSecurityDAO.GetSecurityIndex(index);
+
+                        // CreateText replaces the existing ism.bak only once every read above ran.
                         using (StreamWriter t = File.CreateText(file))
                         {
-
-                            Ism ism = new Ism();
-
-                            IndexMetadataDAO indexMetadaDAO = new IndexMetadataDAO(this.luceneWriterLock, this.indexDirectory);
-                            ism.indexMetadata = indexMetadaDAO.GetMetadataIndex(index);
-
-                            IndexTagDAO indexTagDAO = new IndexTagDAO(this.luceneWriterLock, this.indexDirectory);
-                            ism.indexTag = indexTagDAO.GetTagsIndex(index);
-
-                            IndexSecurityDAO indexSecurityDAO = new IndexSecurityDAO(this.luceneWriterLock, this.indexDirectory);
-                            ism.securityIndexes = indexSecurityDAO.GetSecurityIndex(index);
-                            
                             t.WriteLine(ism.Serialize<Ism>());
                             t.Close();
                         }

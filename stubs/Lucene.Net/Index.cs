@@ -205,6 +205,9 @@ namespace Lucene.Net.Index
 
         public int MaxDoc() { return inner.MaxDoc; }
 
+        /// <summary>A near-real-time reader: sees what this writer added or deleted, uncommitted.</summary>
+        public IndexReader GetReader() { return new IndexReader(Directory, LI.DirectoryReader.Open(inner, true)); }
+
         public void Optimize() { inner.ForceMerge(1); }
 
         public void Rollback()

@@ -210,7 +210,8 @@ namespace Lucene.Net.Search
         public void Close() { Dispose(); }
     }
 
-    /// <summary>Owns its 4.8 DirectoryReader and disposes it.</summary>
+    /// <summary>Owns the 4.8 DirectoryReader it opens on a Directory and disposes it; a reader
+    /// handed in stays its caller's.</summary>
     public class IndexSearcher : Searcher
     {
         readonly LI.DirectoryReader reader;
@@ -221,6 +222,12 @@ namespace Lucene.Net.Search
             reader = LI.DirectoryReader.Open(directory.Inner);
             inner = new LS.IndexSearcher(reader);
             IndexReader = new IndexReader(directory, reader);
+        }
+
+        public IndexSearcher(IndexReader r)
+        {
+            inner = new LS.IndexSearcher(r.Inner);
+            IndexReader = r;
         }
 
         public IndexReader IndexReader { get; private set; }
@@ -235,7 +242,7 @@ namespace Lucene.Net.Search
 
         public override Document Doc(int i) { return Document.FromL48(inner.Doc(i)); }
 
-        public override void Dispose() { reader.Dispose(); }
+        public override void Dispose() { if (reader != null) reader.Dispose(); }
     }
 }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -74,6 +75,18 @@ namespace Indexer.Tests
                 var e = Assert.ThrowsAny<Exception>(() => x.Files.IndexFile("../evil.xml", "<x/>", false));
                 Assert.Equal("Nombre de archivo no válido", e.Message);
                 Assert.Empty(Directory.GetFiles(Path.Combine(x.Base, x.Guid, "docs"), "evil.xml", SearchOption.AllDirectories));
+
+                // A payroll element without Version is read as the older payroll form.
+                string payroll = NewUuid();
+                x.Files.IndexFile("n.xml", TestStorage.Cfdi(NewGuid(), payroll).Replace("</cfdi:Complemento>", "<nomina12:Nomina NumEmpleado=\"7\" />\n</cfdi:Complemento>"), false);
+                Assert.Equal("7", x.Fields(Q("uuid", payroll))["Nom NumEmpleado"]);
+
+                // Under a comma-decimal culture the documents' dot-decimal amounts keep their value.
+                CultureInfo culture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("es-ES");
+                try { x.Files.IndexFile("c.xml", TestStorage.Cfdi(NewGuid(), NewUuid(), total: "1160.50"), false); }
+                finally { CultureInfo.CurrentCulture = culture; }
+                Assert.Single(x.Search(Q("total#", "[1160 TO 1161]")));
             }
         }
 
@@ -91,6 +104,12 @@ namespace Indexer.Tests
                 Assert.True(File.Exists(Path.Combine(x.Base, fields["path"])));
                 Assert.Equal(2, x.Search(Cfdis).Count);
                 Assert.Throws<Exception>(() => x.Files.UpdateFile(" ", "x.xml", ""));
+
+                // In the cloud scope no local file is deleted, and the new entry is still written.
+                IndexFileDAO cloud = x.Files;
+                cloud.indexScope = Index.IndexScope.WINDOWS_AZURE_CLOUD;
+                Assert.True(cloud.UpdateFile(Q("uuid", x.U2), "f2b.xml", Base64(TestStorage.Cfdi(x.D2, x.U2, total: "5.00"))));
+                Assert.Equal("5", x.Fields(Q("uuid", x.U2))["total"]);
             }
         }
 
@@ -112,6 +131,8 @@ namespace Indexer.Tests
                 Assert.Equal(2, s.Search(Q("total#", "[0 TO 100000]")).totalHits);
                 Assert.Equal(new[] { x.U1 }, s.Search(Q("serie", "NOT A") + " " + Cfdis, null, false, "uuid").rows);
                 Assert.Equal(2, s.Search(Q("serie", "A") + " OR " + Q("serie", "B")).totalHits);
+                Assert.Equal(2, s.Search(Q("emisor nombre", "Empresa Emisora") + " " + Q("serie", "A") + " OR " + Q("serie", "B")).totalHits);
+                Assert.Equal(2, s.Search(Q("emisor nombre", "Empresa, Emisora")).totalHits);
                 Assert.Empty(new IndexSearchDAO(x.Base, "missing").Search(Cfdis).rows);
 
                 Assert.Contains("uuid", x.Files.GetIndexTerms());
@@ -140,6 +161,10 @@ namespace Indexer.Tests
                 Assert.Equal(new[] { "t1", "t3" }, x.Search(Q("guid", "t*"), "guid"));
                 terms.DeleteTerms("contents", Q("color", "red"));
                 Assert.Equal(new[] { "t3" }, x.Search(Q("guid", "t*"), "guid"));
+
+                // A keyword the parser rejects leaves no writer holding the index.
+                Assert.ThrowsAny<Exception>(() => terms.DeleteTerms("contents", "(blue"));
+                Assert.False(x.Files.IsLocked(null));
             }
         }
 
@@ -225,6 +250,14 @@ namespace Indexer.Tests
                 Assert.Equal(new[] { m2 }, security.GetSecurityIndex(x.Guid).Select(m => m.member.guid));
                 string ism = Read(x, x.Guid, "ism.bak");
                 Assert.True(ism.Contains(m2) && !ism.Contains(m1), ism);
+
+                // An index the register does not list yet gets its entry with the member.
+                string unlisted = NewGuid();
+                new IndexDAO(x.Lock, x.Base).Create(unlisted, false);
+                IndexSecurityMember first = member(m1, true);
+                first.index = unlisted;
+                security.SetSecurityIndex(first);
+                Assert.Contains(m1, x.Fields(Q("guid", unlisted), IndexManager.NAME)["securityMembers"]);
             }
         }
 
@@ -251,6 +284,12 @@ namespace Indexer.Tests
                 var s = new IndexSearchDAO(x.Base, index);
                 Assert.Equal(new[] { "yellow", "white", "green" }, s.Search(Q("guid", "k*"), "guid", false, "color").rows);
                 Assert.Equal(new[] { "k3" }, s.Search(Q("size", "xl"), null, false, "guid").rows);
+
+                // Two updates of one document in one batch both stay.
+                Assert.True(terms.UpdateTerms(new List<UpdatedBulkTerm> {
+                    new UpdatedBulkTerm("guid", "k1", new Term("color", "black")),
+                    new UpdatedBulkTerm("guid", "k1", new Term("size", "s")) }));
+                Assert.Equal(new[] { "black" }, s.Search(Q("size", "s"), null, false, "color").rows);
             }
         }
 
@@ -327,6 +366,10 @@ namespace Indexer.Tests
                 Assert.Single(x.Search(Q("status", "Cancelado")));
 
                 Assert.False(terms.UpdateTerms(new List<UpdatedBulkTerm> { new UpdatedBulkTerm("guid", "missing", new Term("status", "x")) }, process));
+                Assert.Matches(@"^1\|0\|0\|\|\|[^|:;]+$", status());
+
+                // A failure before the writer opens is recorded the same way.
+                Assert.False(new IndexTermDAO(null, x.Base, x.Guid).UpdateTerms(new List<UpdatedBulkTerm> { new UpdatedBulkTerm("guid", x.D1, new Term("status", "y")) }, process));
                 Assert.Matches(@"^1\|0\|0\|\|\|[^|:;]+$", status());
             }
         }

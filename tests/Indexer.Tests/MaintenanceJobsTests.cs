@@ -107,6 +107,11 @@ namespace Indexer.Tests
                 // The Azure scope keeps no local ism.bak.
                 new ReindexDAO(x.Lock, x.Base) { indexScope = Index.IndexScope.WINDOWS_AZURE_CLOUD }.UpdateISMBack(x.Guid);
                 Assert.Equal("x", File.ReadAllText(ism));
+
+                // A security entry that does not read back stops the refresh and keeps the saved file.
+                new IndexTermDAO(x.Lock, x.Base, x.Guid).SetTerms(new List<List<IndexTerm>> { new List<IndexTerm> { new IndexTerm("security", "meta{") } });
+                Assert.ThrowsAny<Exception>(() => reindex.UpdateISMBack(x.Guid));
+                Assert.Equal("x", File.ReadAllText(ism));
             }
         }
 
@@ -162,6 +167,17 @@ namespace Indexer.Tests
                 // A source with no stored documents adds nothing.
                 merger.Merge(NewGuid(), destination, true);
                 Assert.Equal(4, Count(x, destination));
+
+                // A base folder named like the source: only the source's own folder is replaced.
+                string source = NewGuid(), nested = Path.Combine(x.Base, source);
+                var dao = new IndexDAO(x.Lock, nested);
+                dao.Create(IndexManager.NAME, false);
+                dao.Create(source);
+                dao.Create(destination);
+                new IndexFileDAO(x.Lock, nested, source).IndexFile("s.xml", TestStorage.Cfdi(NewGuid(), uuid), false);
+                new MergerDAO(x.Lock, nested).Merge(source, destination, true);
+                string copied = new IndexSearchDAO(nested, destination).Search(Q("uuid", uuid)).rows.Single();
+                Assert.True(File.Exists(Path.Combine(nested, copied)));
             }
         }
 

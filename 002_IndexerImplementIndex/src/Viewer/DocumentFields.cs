@@ -156,9 +156,9 @@ namespace Indexer.Implement.Index.Viewer
                     if (getNumEmpleado != null)
                     {
                         result.Add(getNumEmpleado);
-                        // A payroll node without a Version attribute returns null here, and
-                        // reading value on it throws out of the whole method.
-                        if (GetXMLValue("Nomina ", "Version", "", xml, Type.STRING).value == "1.2")
+                        // A payroll node without a Version attribute returns null here and takes
+                        // the older payroll form below.
+                        if (GetXMLValue("Nomina ", "Version", "", xml, Type.STRING)?.value == "1.2")
                         {
                             result.Add(GetXMLValue("Nomina ", "TotalImpuestosRetenidos", "Nom Retencion", xml, Type.FLOAT));
                         }
@@ -398,9 +398,9 @@ namespace Indexer.Implement.Index.Viewer
                 switch (type)
                 {
                     case Type.FLOAT:
-                        // FLOAT values are parsed and rewritten with the current culture, so an
-                        // unparsable number makes the whole field null.
-                        result = double.Parse(result).ToString();
+                        // FLOAT values are parsed and rewritten with the invariant culture, the
+                        // dot decimal of the XML, so an unparsable number makes the whole field null.
+                        result = double.Parse(result, System.Globalization.CultureInfo.InvariantCulture).ToString(System.Globalization.CultureInfo.InvariantCulture);
                         type = Type.FLOAT;
                         break;
                     default:
@@ -441,7 +441,7 @@ namespace Indexer.Implement.Index.Viewer
                 switch (type)
                 {
                     case Type.FLOAT:
-                        result = double.Parse(result).ToString();
+                        result = double.Parse(result, System.Globalization.CultureInfo.InvariantCulture).ToString(System.Globalization.CultureInfo.InvariantCulture);
                         type = Type.FLOAT;
                         break;
                     default:
