@@ -74,12 +74,13 @@ namespace Indexer.Implement.Index
 
             List<string> destinationFiles = new List<string>();
             string sourceFolder = new DirectoryInfo(System.IO.Path.Combine(indexDirectory, indexSource)).FullName;
+            string destinationFolder = new DirectoryInfo(System.IO.Path.Combine(indexDirectory, indexDestination)).FullName;
 
             foreach (var sourceFile in sourceFiles)
             {
                 // Only the source index folder at the start of the path is replaced by the
                 // destination's; the base folder and the file names stay as they are.
-                string destinationFile = new DirectoryInfo(System.IO.Path.Combine(indexDirectory, indexDestination)).FullName + sourceFile.Substring(sourceFolder.Length);
+                string destinationFile = destinationFolder + sourceFile.Substring(sourceFolder.Length);
                 // A destination file of the same name is handled by SimpleFileCopy; the path list
                 // is built whatever it does.
                 Utils.SimpleFileCopy(sourceFile, destinationFile);

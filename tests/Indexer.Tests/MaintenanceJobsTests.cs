@@ -358,6 +358,10 @@ namespace Indexer.Tests
                 Assert.True(IndexFileDAO.CreateIndexWriterUpdateTransac(ref writer, folder, true));
                 using (writer) writer.Commit();
                 Assert.Equal(0, Count(x));
+                // Appending to a folder that holds no index fails at once, for the caller to create one.
+                string empty = Path.Combine(x.Base, "empty");
+                System.IO.Directory.CreateDirectory(empty);
+                Assert.ThrowsAny<FileNotFoundException>(() => IndexFileDAO.CreateIndexWriterUpdateTransac(ref writer, empty, false));
             }
         }
 
