@@ -76,9 +76,9 @@ namespace Fix33
         public Fix33.sacisecurity.Session createSecuritySession(string user, string pass, Fix33.sacisecurity.Type type)
         {
 
-            SecurityServicesClient securerySClient = new SecurityServicesClient();
-            Uri mosesSacisecurity = new Uri(endpoint + "/sacisecurity");
-            securerySClient.Endpoint.Address = new EndpointAddress(mosesSacisecurity);
+            SecurityServicesClient securityClient = new SecurityServicesClient();
+            Uri sacisecurityAddress = new Uri(endpoint + "/sacisecurity");
+            securityClient.Endpoint.Address = new EndpointAddress(sacisecurityAddress);
 
             //mock info to try the login: this values should be enough to get a valid session
             Fix33.sacisecurity.Session LoginSession = new Fix33.sacisecurity.Session();
@@ -89,8 +89,8 @@ namespace Fix33
             LoginSession.user.password = pass;
 
             //login request
-            Fix33.sacisecurity.Session session = securerySClient.Login(LoginSession);
-            securerySClient.Close();
+            Fix33.sacisecurity.Session session = securityClient.Login(LoginSession);
+            securityClient.Close();
             return session;
 
         }
@@ -99,7 +99,7 @@ namespace Fix33
         /// items must hold "sessionGuid", "idEmpresa" and "rfc", or the indexer throws
         /// KeyNotFoundException.
         /// </summary>
-        public void setObSesssio(Dictionary<string, string> items)
+        public void setObSession(Dictionary<string, string> items)
         {
             
             //the session object is used to identify the company to use in DigitalStorage. The DigitalStorage will get the
@@ -111,8 +111,8 @@ namespace Fix33
             session.User = "supervisor";                                   //user is used for logging purpouses, we send a convention value for the activity
 
             Fix33.sessions.SessionServicesClient clientSes = new Fix33.sessions.SessionServicesClient();
-            Uri mosesSessions = new Uri(endpoint + "/sessions");
-            clientSes.Endpoint.Address = new EndpointAddress(mosesSessions);
+            Uri sessionsAddress = new Uri(endpoint + "/sessions");
+            clientSes.Endpoint.Address = new EndpointAddress(sessionsAddress);
 
             // Only the guid tells the service which session receives the ObSession value.
             Fix33.sessions.Session ses = new Fix33.sessions.Session();

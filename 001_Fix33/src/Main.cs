@@ -51,12 +51,12 @@ namespace Fix33
                 com = new Common();
 
                 // Acceso a SACI y Configuraciones
-                SaciReferences.SecurityService.SecurityServicesClient securerySClient = new SaciReferences.SecurityService.SecurityServicesClient();
-                Uri mosesSacisecurity = new Uri(com.endpoint + "/sacisecurity");
-                securerySClient.Endpoint.Address = new EndpointAddress(mosesSacisecurity);
+                SaciReferences.SecurityService.SecurityServicesClient securityClient = new SaciReferences.SecurityService.SecurityServicesClient();
+                Uri serviceAddress = new Uri(com.endpoint + "/sacisecurity");
+                securityClient.Endpoint.Address = new EndpointAddress(serviceAddress);
                 Fix33.saci.SaciServicesClient gclient = new Fix33.saci.SaciServicesClient();
-                mosesSacisecurity = new Uri(com.endpoint + "/saci");
-                gclient.Endpoint.Address = new EndpointAddress(mosesSacisecurity);
+                serviceAddress = new Uri(com.endpoint + "/saci");
+                gclient.Endpoint.Address = new EndpointAddress(serviceAddress);
                 if (gclient.GetApplicationInfo().version.CompareTo("3.1.0.0") < 0) { MessageBox.Show("La version de Componentes debe de ser igual o mayor a la 3.1.0"); Close(); }
 
                 // Failures in here are swallowed and leave the combos empty. Only outer failures
@@ -69,9 +69,8 @@ namespace Fix33
                     //saci digital storage client
                     SaciReferences.DigitalStorageServices.DigitalStorageClient dsl = new SaciReferences.DigitalStorageServices.DigitalStorageClient();
 
-                    mosesSacisecurity = null;
-                    mosesSacisecurity = new Uri(com.endpoint + "/digitalstorage");
-                    dsl.Endpoint.Address = new EndpointAddress(mosesSacisecurity);
+                    serviceAddress = new Uri(com.endpoint + "/digitalstorage");
+                    dsl.Endpoint.Address = new EndpointAddress(serviceAddress);
 
 
                     // Both combos share one array, so equal indexes mean the same company. cb_RFCs
@@ -139,7 +138,6 @@ namespace Fix33
                 rtb_Feedback.Text += "CFDI versión 3.3 encontrados: \n";
                 foreach (String file in files)
                 {
-                    uuid = "";
                     uuid = getXMLUUID(file);
                     if (uuid != "")
                     {
@@ -228,7 +226,7 @@ namespace Fix33
                 datos.Add("idEmpresa", tb_IndexGUID.Text);
                 // RFC is sent empty; the company is identified by index GUID.
                 datos.Add("rfc", "");
-                com.setObSesssio(datos);
+                com.setObSession(datos);
 
                 rtb_Feedback.Text += "\n\n";
                 rtb_Feedback.Text += "Utileria ADD Reconstruye CFDI ver 33\n";
@@ -245,7 +243,7 @@ namespace Fix33
                 dsl.Endpoint.Address = new EndpointAddress(SaciExplorer);
 
 
-                string condition = "\"uuid:119B6*\"";
+                string condition;
 
                 Dictionary<string, string> docs = new Dictionary<string, string>();
 
@@ -256,12 +254,12 @@ namespace Fix33
                     condition = "\"uuid:" + doc.Key + "*\"";
 
                     //query and parse
-                    var check1 = JsonConvert.DeserializeObject(dsl.SearchDocumentDSL(secureSesion.guid, condition, 0, 50, "fecha", true, SaciReferences.DigitalStorageServices.SortFieldType.ftString, SaciReferences.DigitalStorageServices.ViewType.vtManaged).PVResultsJSON);
+                    var searchResults = JsonConvert.DeserializeObject(dsl.SearchDocumentDSL(secureSesion.guid, condition, 0, 50, "fecha", true, SaciReferences.DigitalStorageServices.SortFieldType.ftString, SaciReferences.DigitalStorageServices.ViewType.vtManaged).PVResultsJSON);
                     // Flattens the JSON into "key:value" pieces. For example,
                     // [{"UUID":"A1","Fecha":"0001-01-01T00:00:00"}] gives "UUID:A1" and
                     // "Fecha:0001-01-01T00:00:00". Spaces inside values are removed, and the
                     // fields of all hits end up in one list.
-                    string[] arrayResult = check1.ToString().Replace("\"", "").Replace("\n", "").Replace("\r", "").Replace("[", "").Replace("{", "").Replace("}", "").Replace(" ", "").Replace("]", "").Trim().Split(',');
+                    string[] arrayResult = searchResults.ToString().Replace("\"", "").Replace("\n", "").Replace("\r", "").Replace("[", "").Replace("{", "").Replace("}", "").Replace(" ", "").Replace("]", "").Trim().Split(',');
                     Dictionary<string, string> result = getindexedDictionary(arrayResult);
                     // More than 10 parsed fields counts as a found document.
                     if (result.Count > 10)
