@@ -81,7 +81,6 @@ namespace Indexer.Implement.Index
             //guardo los archivos fisicamente
             foreach (FileInfo fileInfo in filesInfo  )
             {
-                string directoryName = Path.GetDirectoryName(fileInfo.FullName);
                 string fileName = Path.GetFileName(fileInfo.FullName);
                 string fileBody = "";
                 using (StreamReader streamReader = new StreamReader(fileInfo.FullName, Encoding.UTF8))
@@ -98,8 +97,7 @@ namespace Indexer.Implement.Index
             string indexFolder = System.IO.Path.Combine(locationPath, name);
             DirectoryInfo indexDir = new DirectoryInfo(indexFolder);
             Directory luceneDirectory = FSDirectory.Open(indexDir, _LockFactory);
-            double cant = _indexFile(luceneDirectory, fileIndexInfos);
-            return cant;
+            return _indexFile(luceneDirectory, fileIndexInfos);
         }
 
         /// <summary>
@@ -116,7 +114,7 @@ namespace Indexer.Implement.Index
             string directoryName = null;
 
             //leo el directory del indice
-            object luceneDirectory = new IndexDirectoryDAO(this).GetLuceneDirectory();
+            Directory luceneDirectory = new IndexDirectoryDAO(this).GetLuceneDirectory();
 
 
             // Cloud indexes skip the local save; the stored path is only "name/docs/fileName",
@@ -132,18 +130,12 @@ namespace Indexer.Implement.Index
                     string directory = System.IO.Path.Combine(locationPath, name, DOCUMENTS_DIRECTORY_NAME);
                     FolderStructure folderStructure = new FolderStructure(directory);
                     directoryName = SaveFile(fileName, fileBody, folderStructure);
-
-                    string indexFolder = System.IO.Path.Combine(locationPath, name);
-                    DirectoryInfo indexDir = new DirectoryInfo(indexFolder);
                     break;
             }
 
 
             string fullFile = System.IO.Path.Combine(directoryName, fileName);
-            double cant = _indexFile(luceneDirectory, new List<FileIndexInfo>() { new FileIndexInfo(fullFile, fileBody) });
-
-
-            return cant;
+            return _indexFile(luceneDirectory, new List<FileIndexInfo>() { new FileIndexInfo(fullFile, fileBody) });
         }
 
         /// <summary>
@@ -226,7 +218,7 @@ namespace Indexer.Implement.Index
                         // The doc-count merge policy with merge factor 5 is set before any
                         // document is added, so merges during this batch follow it.
                         writer.SetMergePolicy(new LogDocMergePolicy(writer));
-                        writer.MergeFactor = Indexer.Implement.Index.IndexFileDAO.WRITER_MERGE_FACTOR;
+                        writer.MergeFactor = WRITER_MERGE_FACTOR;
                         foreach (FileIndexInfo fileIndexInfo in fileIndexInfos)
                         {
                             _writerAddDocument(writer, fileIndexInfo.path, fileIndexInfo.document);
@@ -273,7 +265,7 @@ namespace Indexer.Implement.Index
 
 
                             writer.SetMergePolicy(new LogDocMergePolicy(writer));
-                            writer.MergeFactor = Indexer.Implement.Index.IndexFileDAO.WRITER_MERGE_FACTOR;
+                            writer.MergeFactor = WRITER_MERGE_FACTOR;
                             foreach (FileIndexInfo fileIndexInfo in fileIndexInfos)
                             {
 
@@ -329,7 +321,7 @@ namespace Indexer.Implement.Index
             try
             {
                 Document doc = new Document();
-                doc.Add(new Field("path", path, Field.Store.YES, Field.Index.NOT_ANALYZED) { OmitTermFreqAndPositions = OMIT_TERM_FREQ_AND_POSITIONS, OmitNorms = Indexer.Implement.Index.IndexFileDAO.OMIT_NORMS });
+                doc.Add(new Field("path", path, Field.Store.YES, Field.Index.NOT_ANALYZED) { OmitTermFreqAndPositions = OMIT_TERM_FREQ_AND_POSITIONS, OmitNorms = OMIT_NORMS });
 
                 // The document type is read from the Type attribute of the first Metadata element,
                 // with or without a namespace prefix. For Type="Other" the text comes out as
@@ -723,7 +715,7 @@ namespace Indexer.Implement.Index
                     Document doc = new Document();
                     foreach (IndexTerm term in terms)
                     {
-                        doc.Add(new Field(term.Name, term.Value, Field.Store.YES, Field.Index.NOT_ANALYZED) { OmitTermFreqAndPositions = OMIT_TERM_FREQ_AND_POSITIONS, OmitNorms = Indexer.Implement.Index.IndexFileDAO.OMIT_NORMS });
+                        doc.Add(new Field(term.Name, term.Value, Field.Store.YES, Field.Index.NOT_ANALYZED) { OmitTermFreqAndPositions = OMIT_TERM_FREQ_AND_POSITIONS, OmitNorms = OMIT_NORMS });
                     }
                     writer.AddDocument(doc);
                 }
@@ -761,8 +753,7 @@ namespace Indexer.Implement.Index
             string indexFolder = System.IO.Path.Combine(locationPath, name);
             DirectoryInfo indexDir = new DirectoryInfo(indexFolder);
             Directory luceneDirectory = FSDirectory.Open(indexDir, _LockFactory);
-            double cant = _indexFile(luceneDirectory, fileIndexInfos);
-            return cant;
+            return _indexFile(luceneDirectory, fileIndexInfos);
         }
 
         public List<string> GetIndexTerms()
@@ -797,7 +788,6 @@ namespace Indexer.Implement.Index
             {
                 string val = term.Text;
                 //optimize info
-                int freq = indexReader.DocFreq(term);
                 terms.Add(val);
                 //just in case limit the values to return 
                 if (found++ > 200)
@@ -813,12 +803,12 @@ namespace Indexer.Implement.Index
 
         public bool Optimize()
         {
-            object indexDir = new IndexDirectoryDAO(this).GetLuceneDirectory();
+            Directory indexDir = new IndexDirectoryDAO(this).GetLuceneDirectory();
 
             try
             {
                 using (luceneWriterLock.AcquireLock(this.name))
-                using (IndexWriter writer = this.CreateIndexWrite((Directory)indexDir))
+                using (IndexWriter writer = this.CreateIndexWrite(indexDir))
                 {
                     writer.Optimize();
                     writer.Commit();
@@ -855,7 +845,7 @@ namespace Indexer.Implement.Index
             // When a transactional writer is set, its directory is checked instead of the one on
             // disk under locationPath.
             if (hasTransactionalWriter()) 
-                dir = (FSDirectory)(object) transactionalWriter.Directory;
+                dir = (FSDirectory)transactionalWriter.Directory;
             else 
                 dir = FSDirectory.Open(System.IO.Path.Combine(locationPath, name));
 
@@ -894,8 +884,7 @@ namespace Indexer.Implement.Index
             string indexFolder = System.IO.Path.Combine(locationPath, name);
             DirectoryInfo indexDir = new DirectoryInfo(indexFolder);
             Directory luceneDirectory = FSDirectory.Open(indexDir, _LockFactory);
-            double cant = _indexFileReindex(luceneDirectory, fileIndexInfos);
-            return cant;
+            return _indexFileReindex(luceneDirectory, fileIndexInfos);
         }
 
         public double IndexFilesReindexOptimized2(List<string> files)
@@ -920,11 +909,11 @@ namespace Indexer.Implement.Index
                 {
 
                     writer = CreateIndexWriteTransac(luceneDirectory, transaccional);
-                    dictionaryKey = ((Lucene.Net.Store.FSDirectory)(object)luceneDirectory).Directory.Name;
+                    dictionaryKey = ((FSDirectory)luceneDirectory).Directory.Name;
 
                     string path = locationPath;
                     writer.SetMergePolicy(new LogDocMergePolicy(writer));
-                    writer.MergeFactor = Indexer.Implement.Index.IndexFileDAO.WRITER_MERGE_FACTOR;
+                    writer.MergeFactor = WRITER_MERGE_FACTOR;
                     cantotal = files.Count;
                     cont = 0;
                     foreach (string file in files)

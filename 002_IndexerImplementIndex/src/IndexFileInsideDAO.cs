@@ -166,7 +166,7 @@ namespace Indexer.Implement.Index
 			// LogDocMergePolicy with MergeFactor 5 merges segments by document count, five at a
 			// time.
 			writer.SetMergePolicy(new LogDocMergePolicy(writer));
-			writer.MergeFactor = 5;
+			writer.MergeFactor = IndexFileDAO.WRITER_MERGE_FACTOR;
 
 			try
 			{

@@ -77,7 +77,7 @@ namespace Indexer.Implement.Index
 				using (IndexWriter indexWriter = indexFileDAO.CreateIndexWrite(directory))
 				{
 					indexWriter.SetMergePolicy(new LogDocMergePolicy(indexWriter));
-					indexWriter.MergeFactor = 5;
+					indexWriter.MergeFactor = IndexFileDAO.WRITER_MERGE_FACTOR;
 
 					indexMetadata.timeStamp = DateTime.Now;
 					// Starts at default(DateTime) rather than null, and is kept only when stored

@@ -66,12 +66,12 @@ namespace Indexer.Implement.Index
 
         public QueryViewerRows Search(String keyword)
         {
-            return Search(keyword, null, false, "path", null, (int)SortField.STRING);
+            return Search(keyword, null, false, "path", null, SortField.STRING);
         }
 
         public QueryViewerRows Search(String keyword, string keywordSort, bool SortReverse, string fieldToReturn)
         {
-            return Search(keyword, keywordSort, SortReverse, fieldToReturn, null, (int)SortField.STRING);
+            return Search(keyword, keywordSort, SortReverse, fieldToReturn, null, SortField.STRING);
         }
 
         public QueryViewerRows Search(String keyword, string keywordSort, bool SortReverse, string fieldToReturn, int sortFieldType)
@@ -258,7 +258,6 @@ namespace Indexer.Implement.Index
         private string ListTermsAndValues(Document doc, IndexReader reader)
         {
             ICollection<string> fields = reader.GetFieldNames(IndexReader.FieldOption.ALL);
-            fields = fields.Cast<string>().ToList();
 
             List<IndexTerm> terms = new List<IndexTerm>();
             foreach (string field in fields)
@@ -469,9 +468,7 @@ namespace Indexer.Implement.Index
 
             // Precision step 8, the step the numeric fields are indexed with; the default step 4
             // misses values in wide ranges.
-            Query q = NumericRangeQuery.NewDoubleRange(_term.Trim(), 8, min, max, true, true);
-
-            return q;
+            return NumericRangeQuery.NewDoubleRange(_term.Trim(), 8, min, max, true, true);
         }
 
         /// <summary>
@@ -638,9 +635,7 @@ namespace Indexer.Implement.Index
         private static bool HasEspecialCharacter(string tempValue, int specialCharacterBegin, int specialCharacterEnding)
         {
             char divide = 'ñ';
-            bool result = !(!tempValue.ToLower().Contains(divide) && (specialCharacterBegin > (int)'n' || specialCharacterEnding > (int)'z' || specialCharacterEnding < (int)'o') && (specialCharacterEnding <= (int)'n' || specialCharacterEnding >= (int)'o') && specialCharacterBegin != divide) || specialCharacterEnding == divide;
-
-            return result;
+            return !(!tempValue.ToLower().Contains(divide) && (specialCharacterBegin > 'n' || specialCharacterEnding > 'z' || specialCharacterEnding < 'o') && (specialCharacterEnding <= 'n' || specialCharacterEnding >= 'o') && specialCharacterBegin != divide) || specialCharacterEnding == divide;
         }
     }
 }

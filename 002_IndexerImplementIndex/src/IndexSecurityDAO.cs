@@ -103,7 +103,7 @@ namespace Indexer.Implement.Index
                         // A merge factor of 5 keeps segments few, since each security write
                         // commits separately.
                         writer.SetMergePolicy(new LogDocMergePolicy(writer));
-                        writer.MergeFactor = 5;
+                        writer.MergeFactor = IndexFileDAO.WRITER_MERGE_FACTOR;
 
                         IndexFileDAO.WriteField(writer, SECURITY, PREFIX + indexSecurity.Serialize(), luceneWriterLock, index);
                         writer.Commit();
@@ -120,8 +120,7 @@ namespace Indexer.Implement.Index
 
         internal string GetQuerySecurityMetadata()
         {
-            string s =  new StringBuilder(SECURITY).Append(":").Append(PREFIX).Append("*").ToString();
-            return s;
+            return new StringBuilder(SECURITY).Append(":").Append(PREFIX).Append("*").ToString();
         }
 
         private void UpdateIndexManagement(IndexSecurityMember indexSecurity)

@@ -69,7 +69,7 @@ namespace Indexer.Implement.Index
                 using (IndexWriter luceneWriter = indexFileDAO.CreateIndexWrite(luceneDirectory))
                 {
                     luceneWriter.SetMergePolicy(new LogDocMergePolicy(luceneWriter));
-                    luceneWriter.MergeFactor = 5;
+                    luceneWriter.MergeFactor = IndexFileDAO.WRITER_MERGE_FACTOR;
 
                     // The index name is cleared before serializing so it is not stored inside the
                     // tag; the caller's object is left with index set to null afterwards.

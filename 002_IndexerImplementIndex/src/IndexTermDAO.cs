@@ -117,7 +117,7 @@ namespace Indexer.Implement.Index
                 using (IndexWriter luceneWriter = indexFileDAO.CreateIndexWrite(luceneDirectory))
                 {
                     luceneWriter.SetMergePolicy(new LogDocMergePolicy(luceneWriter));
-                    luceneWriter.MergeFactor = 5;
+                    luceneWriter.MergeFactor = IndexFileDAO.WRITER_MERGE_FACTOR;
 
                     foreach (List<IndexTerm> item in fields)
                     {
@@ -152,7 +152,7 @@ namespace Indexer.Implement.Index
                 using (IndexWriter luceneWriter = indexFileDAO.CreateIndexWrite(luceneDirectory))
                 {
                     luceneWriter.SetMergePolicy(new LogDocMergePolicy(luceneWriter));
-                    luceneWriter.MergeFactor = 5;
+                    luceneWriter.MergeFactor = IndexFileDAO.WRITER_MERGE_FACTOR;
 
                     IndexFileDAO.WriteFields(luceneWriter, terms, luceneWriterLock, name);
 

@@ -254,7 +254,6 @@ namespace Indexer.Implement.Index.Viewer
                     result.Add(GetXMLValue("AuxiliarCtas", "Mes", "Mes", xml, Type.STRING));
                     result.Add(GetXMLValue("AuxiliarCtas", "Anio", "Anio", xml, Type.STRING));
                     result.Add(GetXMLValue("AuxiliarCtas", "TipoSolicitud", "TipoSolicitud", xml, Type.STRING));
-                    filter = null;
                     filter = GetXMLValue("AuxiliarCtas", "NumOrden", "NumOrdenTramite", xml, Type.STRING);
                     if (filter != null && filter.value.Length > 0)
                     {
