@@ -14,8 +14,9 @@ using static Fix33.Tests.MainFormTests;
 namespace Fix33.Tests
 {
     /// <summary>
-    /// Jobs F1, F2 and F4 through the Main form against the stand-in server (stubs/SaciServer) hosted in this process,
-    /// on a storage of two companies prepared with part 002, and the error paths they rest on.
+    /// Listing and choosing a company and Procesar, through the Main form against the stand-in server
+    /// (stubs/SaciServer) hosted in this process, on a storage of two companies prepared with part 002,
+    /// and the error paths they rest on.
     /// </summary>
     public class MainJobsTests : IDisposable
     {

@@ -18,7 +18,7 @@ using static Indexer.Tests.IndexedStorage;
 
 namespace Indexer.Tests
 {
-    /// <summary>The document jobs I1 to I10 from their entry methods, and the rules they rest on.</summary>
+    /// <summary>The document jobs from their entry methods, and the rules they rest on.</summary>
     [Collection("Indexer document jobs")]
     public class DocumentJobsTests
     {
@@ -27,7 +27,7 @@ namespace Indexer.Tests
         static string Read(IndexedStorage x, string index, string file) { return File.ReadAllText(Path.Combine(x.Base, index, file)); }
 
         [Fact]
-        public void I1_Create_makes_the_folders_the_metadata_and_the_register_entry()
+        public void Create_makes_the_folders_the_metadata_and_the_register_entry()
         {
             using (var x = new IndexedStorage(false))
             {
@@ -52,7 +52,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I2_IndexFile_IndexFiles_and_IndexDirectory_store_and_index_the_documents()
+        public void IndexFile_IndexFiles_and_IndexDirectory_store_and_index_the_documents()
         {
             using (var x = new IndexedStorage())
             {
@@ -91,7 +91,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I3_UpdateFile_replaces_the_stored_file_and_its_entry()
+        public void UpdateFile_replaces_the_stored_file_and_its_entry()
         {
             using (var x = new IndexedStorage())
             {
@@ -114,7 +114,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I4_Search_sorts_pages_returns_fields_and_ranges_and_lists_terms()
+        public void Search_sorts_pages_returns_fields_and_ranges_and_lists_terms()
         {
             using (var x = new IndexedStorage())
             {
@@ -141,7 +141,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I5_DeleteFile_both_ways_and_DeleteTerms_both_overloads()
+        public void DeleteFile_both_ways_and_DeleteTerms_both_overloads()
         {
             using (var x = new IndexedStorage())
             {
@@ -169,7 +169,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I6_DeleteIndex_removes_the_index_folder()
+        public void DeleteIndex_removes_the_index_folder()
         {
             using (var x = new IndexedStorage())
             {
@@ -187,7 +187,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I7_Metadata_is_set_read_deleted_and_mirrored_in_the_register()
+        public void Metadata_is_set_read_deleted_and_mirrored_in_the_register()
         {
             using (var x = new IndexedStorage(false))
             {
@@ -211,7 +211,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I8_Tags_are_set_replaced_read_and_deleted()
+        public void Tags_are_set_replaced_read_and_deleted()
         {
             using (var x = new IndexedStorage(false))
             {
@@ -230,7 +230,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I9_Security_members_are_set_read_deleted_and_mirrored_in_the_register()
+        public void Security_members_are_set_read_deleted_and_mirrored_in_the_register()
         {
             using (var x = new IndexedStorage(false))
             {
@@ -262,7 +262,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I10_Term_documents_are_written_read_and_updated()
+        public void Term_documents_are_written_read_and_updated()
         {
             using (var x = new IndexedStorage(false))
             {

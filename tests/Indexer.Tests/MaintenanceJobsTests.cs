@@ -16,7 +16,7 @@ using static Indexer.Tests.IndexedStorage;
 
 namespace Indexer.Tests
 {
-    /// <summary>The maintenance jobs I11 to I17 from their entry methods, and the rules they rest on.</summary>
+    /// <summary>The maintenance jobs from their entry methods, and the rules they rest on.</summary>
     [Collection("Indexer document jobs")]
     public class MaintenanceJobsTests
     {
@@ -40,7 +40,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I11_Do_rebuilds_the_index_from_its_stored_files_and_restores_its_settings_from_ism_bak()
+        public void Do_rebuilds_the_index_from_its_stored_files_and_restores_its_settings_from_ism_bak()
         {
             using (var x = new IndexedStorage())
             {
@@ -65,7 +65,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I11_Do_on_an_index_whose_reindex_is_running_throws_and_leaves_the_index_as_it_was()
+        public void Do_on_an_index_whose_reindex_is_running_throws_and_leaves_the_index_as_it_was()
         {
             using (var x = new IndexedStorage())
             {
@@ -85,7 +85,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I11_UpdateISMBack_writes_the_current_settings_and_GetIsmBackFileStatusMessage_reports_the_file()
+        public void UpdateISMBack_writes_the_current_settings_and_GetIsmBackFileStatusMessage_reports_the_file()
         {
             using (var x = new IndexedStorage(false))
             {
@@ -116,7 +116,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I11_IndexFiles_appends_while_the_reindex_ways_rebuild_from_the_stored_files()
+        public void IndexFiles_appends_while_the_reindex_ways_rebuild_from_the_stored_files()
         {
             using (var x = new IndexedStorage())
             {
@@ -144,7 +144,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I12_Merge_copies_the_source_documents_into_the_destination_and_indexes_them()
+        public void Merge_copies_the_source_documents_into_the_destination_and_indexes_them()
         {
             using (var x = new IndexedStorage())
             {
@@ -182,7 +182,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I13_Indexing_builds_the_keyword_index_and_SearchText_finds_lines_by_RFC_and_by_serie()
+        public void Indexing_builds_the_keyword_index_and_SearchText_finds_lines_by_RFC_and_by_serie()
         {
             using (var s = new TestStorage())
             {
@@ -208,7 +208,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I14_GetInfo_lists_the_local_indexes_with_their_alias_and_company_members()
+        public void GetInfo_lists_the_local_indexes_with_their_alias_and_company_members()
         {
             using (var x = new IndexedStorage())
             {
@@ -232,7 +232,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I14_GetInfo_of_one_index_and_GetDocumentsCount()
+        public void GetInfo_of_one_index_and_GetDocumentsCount()
         {
             using (var x = new IndexedStorage())
             {
@@ -253,7 +253,7 @@ namespace Indexer.Tests
 
         /// <summary>Needs azurite on 127.0.0.1:10000 (.ci/run starts it).</summary>
         [Fact]
-        public void I14_GetInfo_in_the_Azure_scope_lists_the_storage_containers()
+        public void GetInfo_in_the_Azure_scope_lists_the_storage_containers()
         {
             var blobs = CloudStorageAccount.Parse("UseDevelopmentStorage=true").CreateCloudBlobClient();
             var containers = new[] { "idx-" + Guid.NewGuid().ToString("N"), "idx-" + Guid.NewGuid().ToString("N") }.Select(blobs.GetContainerReference).ToList();
@@ -276,7 +276,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I15_GetFolderHash_fingerprints_the_sorted_folder_names_only()
+        public void GetFolderHash_fingerprints_the_sorted_folder_names_only()
         {
             using (var s = new TestStorage())
             {
@@ -298,7 +298,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I16_Locked_takes_the_write_lock_that_IsLocked_reports_and_UnLocked_releases()
+        public void Locked_takes_the_write_lock_that_IsLocked_reports_and_UnLocked_releases()
         {
             using (var x = new IndexedStorage(false))
             {
@@ -316,7 +316,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I16_Optimize_keeps_the_documents_and_IsIndexExists_tells_an_index_folder()
+        public void Optimize_keeps_the_documents_and_IsIndexExists_tells_an_index_folder()
         {
             using (var x = new IndexedStorage())
             {
@@ -331,7 +331,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I16_writer_factories_open_the_index_or_create_one()
+        public void writer_factories_open_the_index_or_create_one()
         {
             using (var x = new IndexedStorage())
             {
@@ -366,7 +366,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I16_GetWriter_hands_back_the_transactional_writer_or_opens_one()
+        public void GetWriter_hands_back_the_transactional_writer_or_opens_one()
         {
             using (var x = new IndexedStorage())
             {
@@ -387,7 +387,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void I17_Serialize_and_Deserialize_round_trip_data_contracts_and_refuse_a_DTD()
+        public void Serialize_and_Deserialize_round_trip_data_contracts_and_refuse_a_DTD()
         {
             var metadata = new IndexMetadata("ABC-1") { alias = "Uno & <dos>", accessibility = AccessibilityType.PUBLIC, timeStamp = new DateTime(2020, 1, 2, 3, 4, 5) };
             string xml = metadata.Serialize();
