@@ -243,15 +243,13 @@ namespace Fix33
                 dsl.Endpoint.Address = new EndpointAddress(SaciExplorer);
 
 
-                string condition;
-
                 Dictionary<string, string> docs = new Dictionary<string, string>();
 
                 foreach (KeyValuePair<string, string> doc in XMLs)
                 {
                     // The trailing * makes a prefix match on the UUID. At most 50 hits, sorted by
                     // fecha, come back.
-                    condition = "\"uuid:" + doc.Key + "*\"";
+                    string condition = "\"uuid:" + doc.Key + "*\"";
 
                     //query and parse
                     var searchResults = JsonConvert.DeserializeObject(dsl.SearchDocumentDSL(secureSesion.guid, condition, 0, 50, "fecha", true, SaciReferences.DigitalStorageServices.SortFieldType.ftString, SaciReferences.DigitalStorageServices.ViewType.vtManaged).PVResultsJSON);

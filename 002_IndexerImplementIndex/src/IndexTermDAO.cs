@@ -50,6 +50,8 @@ namespace Indexer.Implement.Index
     {
         private string METADATA = "metadata";
         private string PREFIX = "meta";
+        /// <summary>The numeric fields that the batch UpdateTerms re-adds by name in its switch.</summary>
+        private static readonly string[] NUMERIC_FIELDS = { "folio", "total", "Nom SubTotal", "Nom Descuento", "Nom Retencion", "Nom Periodo", "Nom Ejercicio", "Nom NetoRecibo" };
 
         public IndexTermDAO(
             StringLock luceneWriterLock, 
@@ -230,7 +232,7 @@ namespace Indexer.Implement.Index
                         });
                         // A loaded document holds its numeric fields as stored text: they are added
                         // again as numeric fields, as the batch overload does.
-                        foreach (IFieldable field in document.GetFields().Where(f => new[] { "folio", "total", "Nom SubTotal", "Nom Descuento", "Nom Retencion", "Nom Periodo", "Nom Ejercicio", "Nom NetoRecibo" }.Contains(f.Name)).ToList())
+                        foreach (IFieldable field in document.GetFields().Where(f => NUMERIC_FIELDS.Contains(f.Name)).ToList())
                         {
                             document.RemoveFields(field.Name);
                             var numField = new NumericField(field.Name, 8, Field.Store.YES, true);

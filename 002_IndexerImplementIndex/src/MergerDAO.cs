@@ -4,7 +4,6 @@ using System.Diagnostics;
 using Lucene.Net.Index;
 using Lucene.Net.Store;
 using System.IO;
-using System.Text.RegularExpressions;
 using Indexer.Implement.Index.etc;
 using DalrirenLog;
 

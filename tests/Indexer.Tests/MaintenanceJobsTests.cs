@@ -331,7 +331,7 @@ namespace Indexer.Tests
         }
 
         [Fact]
-        public void writer_factories_open_the_index_or_create_one()
+        public void Writer_factories_open_the_index_or_create_one()
         {
             using (var x = new IndexedStorage())
             {
